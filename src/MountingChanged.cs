@@ -1,0 +1,20 @@
+namespace torneTec.HostCoreServer.HWSystem.Messages
+{
+	public class MountingChanged : BaseMessage
+	{
+		public MountingChanged(object param1, object param2, object param3) :
+			base(Severity.WARNING)
+		{
+			this.ModuleName = MessageHandlerConstants.ModuleString;
+			this.MainModuleNumber = MessageHandlerConstants.MainModuleNo;
+			this.SubModuleNumber = MessageHandlerConstants.SubModuleNo;
+			this.MessageCode = 30;
+			this.DialogFormat = DialogFormat.LATER_DIALOG;
+
+			// The parameters keep their call order.
+			AddParameter(param1);
+			AddParameter(param2);
+			AddParameter(param3);
+		}
+	}
+}

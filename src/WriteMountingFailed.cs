@@ -1,0 +1,20 @@
+namespace torneTec.HostCoreServer.HWSystem.Messages
+{
+	public class WriteMountingFailed : BaseMessage
+	{
+		public WriteMountingFailed(object dsnumber, object layer, object slot) :
+			base(Severity.ERROR)
+		{
+			this.ModuleName = MessageHandlerConstants.ModuleString;
+			this.MainModuleNumber = MessageHandlerConstants.MainModuleNo;
+			this.SubModuleNumber = MessageHandlerConstants.SubModuleNo;
+			this.MessageCode = 26;
+			this.DialogFormat = DialogFormat.LATER_DIALOG;
+
+			// The order is dsnumber, layer, slot.
+			AddParameter(dsnumber);
+			AddParameter(layer);
+			AddParameter(slot);
+		}
+	}
+}
