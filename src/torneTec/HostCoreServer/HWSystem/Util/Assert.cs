@@ -63,9 +63,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues(ICollection collection)
 			{
-				// The result of HasNullValues is discarded, so this call throws only if
-				// enumeration itself fails, for example on a null collection.
-				HasNullValues(collection);
+				if (HasNullValues(collection))
+				{
+					throw new ArgumentException("The collection contains null values.");
+				}
 			}
 
 			/// <summary>
@@ -76,8 +77,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues(ICollection collection, String message)
 			{
-				// The message is not used, and the check result is discarded.
-				HasNullValues(collection);
+				if (HasNullValues(collection))
+				{
+					throw new ArgumentException(message);
+				}
 			}
 
 			/// <summary>
@@ -87,9 +90,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues<T>(ICollection<T> collection)
 			{
-				// Casts to the non-generic ICollection; a type implementing only ICollection<T>
-				// yields null, and the loop then throws.
-				Collection.HasNullValues((ICollection)collection);
+				if (Collection.HasNullValues(collection))
+				{
+					throw new ArgumentException("The collection contains null values.");
+				}
 			}
 
 
@@ -101,9 +105,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues<T>(ICollection<T> collection, String message)
 			{
-				// The message is ignored, and the same cast rule applies as in the overload
-				// without a message.
-				Collection.HasNullValues((ICollection)collection);
+				if (Collection.HasNullValues(collection))
+				{
+					throw new ArgumentException(message);
+				}
 			}
 		}
 
@@ -115,13 +120,16 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 		[Conditional("DEBUG")]
 		public void ContainsNValues(IEnumerable enumerable, int count)
 		{
-			// The count is computed but never compared with the expected count, so the method
-			// never reports a mismatch.
 			int actualNumElements = 0;
 
 			foreach (Object s in enumerable)
 			{
 				actualNumElements++;
+			}
+
+			if (actualNumElements != count)
+			{
+				throw new ArgumentException(String.Format("Expected {0} elements, found {1}.", count, actualNumElements));
 			}
 		}
 
@@ -145,9 +153,8 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 		[Conditional("DEBUG")]
 		public void ContainsNullValues<T>(ICollection<T> collection, String message)
 		{
-			// The message is ignored, and the cast to ICollection can produce null for types that
-			// implement only the generic interface.
-			HasNullValues((ICollection)collection);
+			// The message is ignored.
+			HasNullValues(collection);
 		}
 
 		/// <summary>
@@ -157,8 +164,8 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 		[Conditional("DEBUG")]
 		public void ContainsNullValues<T>(ICollection<T> collection)
 		{
-			// This uses the same cast and discards the result.
-			HasNullValues((ICollection)collection);
+			// This discards the result.
+			HasNullValues(collection);
 		}
 
 		/// <summary>
@@ -208,7 +215,7 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 		/// </summary>
 		/// <param name="collection">the collection to check for null values</param>
 		/// <returns>true if at least one null value exists</returns>
-		private static bool HasNullValues(ICollection collection)
+		private static bool HasNullValues(IEnumerable collection)
 		{
 			// The loop goes through all items without stopping early, so the cost is always linear
 			// in the count.
@@ -251,8 +258,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues(IDictionary collection)
 			{
-				// The result is discarded, so no null values are reported.
-				HasNullValues(collection);
+				if (HasNullValues(collection))
+				{
+					throw new ArgumentException("The dictionary contains null values.");
+				}
 			}
 
 			/// <summary>
@@ -263,8 +272,10 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			[Conditional("DEBUG")]
 			public void ContainsNullValues(IDictionary collection, String message)
 			{
-				// The message is ignored and the result is discarded.
-				HasNullValues(collection);
+				if (HasNullValues(collection))
+				{
+					throw new ArgumentException(message);
+				}
 			}
 		}
 
