@@ -1,4 +1,3 @@
-using System;
 using torneTec.HostCoreServer.HWSystem.Messages;
 
 namespace torneTec.HostCoreServer.HWSystem.Tests
@@ -17,10 +16,6 @@ namespace torneTec.HostCoreServer.HWSystem.Tests
 			{
 				return this.submitted;
 			}
-			set
-			{
-				this.submitted = value;
-			}
 		}
 
 		public bool DoesMessageExist(BaseMessage message)
@@ -30,7 +25,7 @@ namespace torneTec.HostCoreServer.HWSystem.Tests
 
 		public string GetMessageText(BaseMessage message)
 		{
-			return String.Join(", ", message.Parameters);
+			return "";
 		}
 
 		public void Submit(BaseMessage message)
