@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace torneTec.HostCoreServer.HWSystem.Log
 {
@@ -9,15 +10,13 @@ namespace torneTec.HostCoreServer.HWSystem.Log
 	internal static class DefaultLoggerFactory
 	{
 		/// <summary>
-		/// A plain Dictionary without locking, so concurrent first calls may race on the check and
-		/// the Add.
+		/// A plain Dictionary, read and filled only while GetInstance holds its lock.
 		/// </summary>
 		private static Dictionary<String, ILogger> loggers = new Dictionary<string, ILogger>();
 
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static ILogger GetInstance(String name)
 		{
-			// The ContainsKey check followed by Add is not atomic, so under concurrency Add can
-			// throw on a duplicate name.
 			if (!loggers.ContainsKey(name))
 			{
 				ILogger logger = null;
