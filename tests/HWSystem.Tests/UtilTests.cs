@@ -23,6 +23,7 @@ namespace torneTec.HostCoreServer.HWSystem.Tests
 			Util.Assert.Collection.Not.ContainsNullValues(new HashSet<String> { "a" });
 			Xunit.Assert.Throws<ArgumentException>(
 				() => Util.Assert.Collection.Not.ContainsNullValues(new HashSet<String> { "a", null }));
+			Util.Assert.Collection.ContainsNullValues(new HashSet<String> { "a" }, "slot set");
 		}
 
 		[Fact]
