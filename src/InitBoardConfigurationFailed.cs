@@ -1,5 +1,3 @@
-using torneTec.HostCoreServer.HWSystem.Messages;
-
 namespace torneTec.HostCoreServer.HWSystem.Messages
 {
 	public class InitBoardConfigurationFailed : BaseMessage
