@@ -31,7 +31,7 @@ namespace torneTec.HostCoreServer.HWSystem.Log
 				catch
 				{ }
 
-				// if no ILoger implementation is provided, we'll take the default one.
+				// if no ILogger implementation is provided, we'll take the default one.
 				if (logger == null)
 				{
 					logger = new DefaultLogger(name);

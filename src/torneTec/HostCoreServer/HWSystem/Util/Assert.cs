@@ -133,7 +133,7 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			}
 		}
 
-		#region palceholder / no current test methods
+		#region placeholder / no current test methods
 		/// <summary>
 		/// Tests if a value is not null.
 		/// </summary>

@@ -23,8 +23,7 @@ namespace torneTec.HostCoreServer.HWSystem.Util
 			foreach(T item in collection)
 			{
 				sb.Append(String.Format("[{0}]: ", index));
-				// A null item still gets its index and line break, but no text, for example "[1]:
-				// ".
+				// A null item still gets its index and line break, but no text, for example "[1]: ".
 				if (item != null)
 				{
 					sb.Append(item.ToString());
